@@ -1,0 +1,52 @@
+using System;
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.EditorInput;
+using System.Windows;
+using ShowModelPopup;
+
+namespace IssuewWithModelPopup
+{
+    public class IssuewWithModelPopupScenario : Autodesk.AutoCAD.Runtime.IExtensionApplication
+    {
+        #region IExtensionApplication Members
+
+        public void Initialize()
+        {
+        }
+
+        public void Terminate()
+        {
+
+        }
+
+        private new void RibbonBeginQuit(object sender, EventArgs e)
+        {
+
+        }
+        [CommandMethod("ShowModelPopUp")]
+        public void ShowModelPopUp()
+        {
+            var ob = new ModelPopUpViewModel();
+
+            ob.ShowModelPopUP();
+        }
+
+        [CommandMethod("ShowAutoCADModelPopUp")]
+        public void ShowModelPopUp123()
+        {
+            Autodesk.AutoCAD.ApplicationServices.Application.ShowModalWindow(new ShowModelPopup.MainWindow());
+        }
+
+
+        #endregion
+    }
+
+
+
+   
+
+
+}
