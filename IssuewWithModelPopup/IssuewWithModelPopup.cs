@@ -22,7 +22,7 @@ namespace IssuewWithModelPopup
 
         }
 
-        private new void RibbonBeginQuit(object sender, EventArgs e)
+        private void RibbonBeginQuit(object sender, EventArgs e)
         {
 
         }
