@@ -31,11 +31,11 @@ namespace IssuewWithModelPopup
         {
             var ob = new ModelPopUpViewModel();
 
-            ob.ShowModelPopUP();
+            ob.ShowModelPopUp();
         }
 
         [CommandMethod("ShowAutoCADModelPopUp")]
-        public void ShowModelPopUp123()
+        public void ShowAutoCADModelPopUp()
         {
             Autodesk.AutoCAD.ApplicationServices.Application.ShowModalWindow(new ShowModelPopup.MainWindow());
         }

@@ -2,7 +2,7 @@ namespace ShowModelPopup
 {
   public class ModelPopUpViewModel
   {
-    public void ShowModelPopUP()
+    public void ShowModelPopUp()
     {
       MainWindow window = new MainWindow();
       window.ShowDialog();
