@@ -29,9 +29,7 @@ namespace IssuewWithModelPopup
         [CommandMethod("ShowModelPopUp")]
         public void ShowModelPopUp()
         {
-            var ob = new ModelPopUpViewModel();
-
-            ob.ShowModelPopUp();
+            new ModelPopUpViewModel().ShowModelPopUp();
         }
 
         [CommandMethod("ShowAutoCADModelPopUp")]
